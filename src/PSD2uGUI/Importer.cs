@@ -1,0 +1,7 @@
+namespace PSD2uGUI
+{
+    public class Importer
+    {
+        public static string ASSETS_PATH = "Assets/UIResources";
+    }
+}

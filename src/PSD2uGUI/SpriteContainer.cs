@@ -1,0 +1,9 @@
+using System.Collections.Generic;
+using UnityEngine;
+
+namespace PSD2uGUI
+{
+    public class SpriteContainer : Dictionary<string, Sprite>
+    {
+    }
+}
