@@ -10,9 +10,10 @@ public class SpriteLoader {
 
 	public SpriteLoader (SpriteContainer sc ) {
         string[] assetPathParts = Importer.ASSETS_PATH.Split(new char[] { '/' });
-        // Strips "Resources" from the last path segment only; e.g. "Assets/UIResources" yields
-        // "UI".
-        assetPathParts[assetPathParts.Length - 1] = assetPathParts[assetPathParts.Length - 1].Replace("Resources", string.Empty);
+        // Keeps the path below the Resources folder; e.g. "Assets/Resources/UI/Icons" yields
+        // "UI/Icons".
+        int start = System.Array.IndexOf(assetPathParts, "Resources") + 1;
+        assetPathParts[assetPathParts.Length - 1] = string.Join("/", assetPathParts, start, assetPathParts.Length - start);
 
         Sprite[] sprites = Resources.LoadAll<Sprite>(assetPathParts[assetPathParts.Length - 1]);
         if (sprites.Length > 0)

@@ -7,10 +7,11 @@ public class SpriteLoaderTests
     [Fact]
     public void LoadsEverySpriteOfTheFolder()
     {
-        Directory.CreateDirectory("Assets/Resources/UI");
-        File.WriteAllText("Assets/Resources/UI/button.png", "");
-        File.WriteAllText("Assets/Resources/UI/panel.png", "");
-        Importer.ASSETS_PATH = "Assets/UIResources";
+        string folder = "Assets/Resources/UI/Icons";
+        Directory.CreateDirectory(folder);
+        File.WriteAllText(folder + "/button.png", "");
+        File.WriteAllText(folder + "/panel.png", "");
+        Importer.ASSETS_PATH = folder;
         SpriteContainer sc = new SpriteContainer();
         Assert.True(new SpriteLoader(sc).canContinue());
         Assert.Equal("button", sc["button"].name);

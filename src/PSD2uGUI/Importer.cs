@@ -2,6 +2,6 @@ namespace PSD2uGUI
 {
     public class Importer
     {
-        public static string ASSETS_PATH = "Assets/UIResources";
+        public static string ASSETS_PATH = "Assets/Resources/UI";
     }
 }
