@@ -9,7 +9,7 @@ public class SpriteLoader {
     private bool loaded;
 
 	public SpriteLoader (SpriteContainer sc ) {
-        string[] assetPathParts = Importer.ASSETS_PATH.Split(new char[] { '/' });
+        string[] assetPathParts = Importer.ASSETS_PATH.Split('/');
         // Keeps the path below the Resources folder; e.g. "Assets/Resources/UI/Icons" yields
         // "UI/Icons".
         int start = System.Array.IndexOf(assetPathParts, "Resources") + 1;
